@@ -6,7 +6,7 @@ using System.Drawing;
 namespace TorneLix.WindowsClient {
     internal static class DisplayScale {
         [DllImport("user32.dll")] private static extern uint GetDpiForSystem();
-        [DllImport("user32.dll")] private static extern bool SetProcessDPIAware();
+        [DllImport("user32.dll")] internal static extern bool SetProcessDPIAware();
         private static double cached;
         internal static double Value {
             get {

@@ -7,7 +7,7 @@ namespace TorneLix.WindowsClient
     /// exists only in what make_pt returns. Being internal, it is reachable only from this
     /// assembly.
     /// </summary>
-    internal static class GeneratedTranslations
+    internal static partial class GeneratedTranslations
     {
         /// <summary>
         /// Builds a new Dictionary on every call and returns it, so each caller gets its own table

@@ -6,7 +6,7 @@ namespace TorneLix.WindowsClient
     /// Static holder for the Italian table. It keeps no state of its own: the table exists only as
     /// the dictionary that make_it returns.
     /// </summary>
-    internal static class GeneratedTranslations
+    internal static partial class GeneratedTranslations
     {
         /// <summary>
         /// Builds the Italian table from scratch on every call and returns it. Nothing is cached

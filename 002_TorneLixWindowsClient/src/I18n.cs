@@ -68,7 +68,7 @@ namespace TorneLix.WindowsClient {
         }
         internal static string PortalUrl(Uri uri) {
             // Only this host gets a lang parameter; any other URI is returned as it is.
-            if (uri.Host != "portal.example") return uri.AbsoluteUri;
+            if (uri.Host != "account.example") return uri.AbsoluteUri;
             var builder = new UriBuilder(uri);
             var query = HttpUtility.ParseQueryString(builder.Query);
             // This overwrites an existing lang value rather than adding a second one.
