@@ -50,8 +50,13 @@ namespace TorneLix.WindowsClient {
             } catch (Exception error) { ShellHost.DiagLog("leak guard release failed: " + error.GetType().Name); }
         }
 
+        /// <summary>
+        /// Without Windows' netsh there is no firewall to set, and the guard only keeps its state.
+        /// </summary>
         private static void Netsh(string arguments) {
-            ProcessStartInfo start = new ProcessStartInfo(Path.Combine(Environment.SystemDirectory, "netsh.exe"), arguments) { UseShellExecute = false, CreateNoWindow = true };
+            string netsh = Path.Combine(Environment.SystemDirectory, "netsh.exe");
+            if (!File.Exists(netsh)) return;
+            ProcessStartInfo start = new ProcessStartInfo(netsh, arguments) { UseShellExecute = false, CreateNoWindow = true };
             using (Process process = Process.Start(start)) if (!process.WaitForExit(10000)) throw new TimeoutException("netsh");
         }
     }

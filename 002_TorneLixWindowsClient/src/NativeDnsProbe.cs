@@ -20,12 +20,10 @@ namespace TorneLix.WindowsClient {
             try {
                 using (Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp)) {
                     socket.Bind(new IPEndPoint(localAddress == null ? IPAddress.Any : IPAddress.Parse(localAddress), 0));
-                    socket.ReceiveTimeout = timeoutMs;
                     socket.SendTo(query, server);
+                    if (!socket.Poll(timeoutMs * 1000, SelectMode.SelectRead)) { reason = "timeout"; return false; }
                     byte[] reply = new byte[1500];
-                    int length;
-                    try { length = socket.Receive(reply); }
-                    catch (SocketException error) when (error.SocketErrorCode == SocketError.TimedOut) { reason = "timeout"; return false; }
+                    int length = socket.Receive(reply);
                     int questionEnd = QuestionEnd(query);
                     if (length < 12 || questionEnd < 0 || length < questionEnd || reply[0] != query[0] || reply[1] != query[1] || (reply[2] & 0x80) == 0) { reason = "invalid_reply"; return false; }
                     int rcode = reply[3] & 0x0F;
