@@ -1925,7 +1925,7 @@ namespace TorneLix.WindowsClient
   {
    try
    {
-    ShellHost.DiagLog("window bounds "+Bounds+" work area "+Screen.FromControl(this).WorkingArea+" dpi "+DeviceDpi);
+    ShellHost.DiagLog("window bounds "+Bounds+" work area "+Screen.FromControl(this).WorkingArea+" dpi "+(int)Math.Round(96*DisplayScale.Value));
     if(WindowState!=FormWindowState.Normal)return;
     var area=Screen.FromControl(this).WorkingArea;
     var bounds=Bounds;

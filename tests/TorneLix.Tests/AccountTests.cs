@@ -145,7 +145,7 @@ namespace TorneLix.Tests {
                 Assert.Equal(400, Assert.Throws<ApiFailure>(() => api.SubmitDiagnostics(device, Guid.NewGuid(), "")).Status);
                 Assert.Equal(413, Assert.Throws<ApiFailure>(() => api.SubmitFullDiagnostics(device, Guid.NewGuid(), "ZD-ABCD-EFGH", new string('x', 70000), null)).Status);
                 Guid full = Guid.NewGuid();
-                api.SubmitFullDiagnostics(device, full, "ZD-" + full.ToString("N").Substring(0, 4).ToUpperInvariant() + "-TEST", "full report", new Dictionary<string, string> { { "system", "x" } });
+                api.SubmitFullDiagnostics(device, full, "ZD-" + full.ToString("N").Substring(0, 4).ToUpperInvariant() + "-" + full.ToString("N").Substring(4, 4).ToUpperInvariant(), "full report", new Dictionary<string, string> { { "system", "x" } });
                 Assert.Contains(Stand.Received("full"), r => (string)r["report_id"] == full.ToString("D"));
             }
         }

@@ -20,10 +20,9 @@ namespace TorneLix.Tests {
         private static readonly Guid Device = new Guid("6a1f0000-0000-4000-8000-000000000010");
 
         /// <summary>
-        /// A ready lease of ivan's, as the connect path polls for it.
+        /// A ready lease of boris's, as the connect path polls for it.
         /// </summary>
-        private static DeviceSessionResult Lease(ClientApi api) {
-            Guid lease = Guid.NewGuid();
+        private static DeviceSessionResult Lease(ClientApi api, Guid lease) {
             DeviceSessionResult result = api.DeviceSession(Device, lease, "connect", "JP", true);
             if (result.State != "ready") result = api.DeviceSession(Device, lease, "connect", "JP", true);
             Assert.Equal("ready", result.State);
@@ -38,10 +37,11 @@ namespace TorneLix.Tests {
 
         [Fact]
         public void ServerConfigBecomesTheTunnelProfileTheServiceReads() {
-            Stand.Term("ivan", 30);
+            Stand.Term("boris", 30);
+            Guid lease = Guid.NewGuid();
             using (var api = new ClientApi()) {
-                api.Login("ivan", "ivan-pass-6", "");
-                DeviceSessionResult result = Lease(api);
+                api.Login("boris", "boris-pass-2", "");
+                DeviceSessionResult result = Lease(api, lease);
                 AccessInfo access = result.Access;
                 if (access.Policy.RoutingMode != "custom") access.Policy = api.SavePolicy(access, new PolicyInfo { Revision = access.Policy.Revision, RoutingMode = "custom", Rules = access.Policy.Rules.ToDictionary(r => r.Key, r => true) });
                 string boot = api.ManagedConfig(access, Device);
@@ -72,7 +72,7 @@ namespace TorneLix.Tests {
                 Assert.Contains(((object[])envelope["domain_rules"]).Cast<Dictionary<string, object>>(), r => (string)r["domain"] == "my-bank.example" && (string)r["route"] == "direct");
                 OwnDirect.Clear();
                 api.SavePolicy(access, new PolicyInfo { Revision = access.Policy.Revision, RoutingMode = "custom", Rules = access.Policy.Rules.ToDictionary(r => r.Key, r => true) });
-                api.DeviceSession(Device, Guid.NewGuid(), "disconnect", "JP", false);
+                api.DeviceSession(Device, lease, "disconnect", "JP", false);
             }
         }
 
@@ -172,6 +172,7 @@ namespace TorneLix.Tests {
             Assert.Contains(connection.ToString("D"), trace);
             Assert.Contains("phase=verify", trace);
             Assert.DoesNotContain("secret123", trace);
+            int telemetry = Stand.Received("events").Count(e => (string)e["kind"] == "telemetry" && (string)e["device_id"] == Device.ToString("D"));
             ConnectionTelemetry.Event(store, "anna", "connected", true, "", 1200, "JP");
             using (var api = new ClientApi()) {
                 api.Login("anna", "anna-pass-1", "");
@@ -180,7 +181,7 @@ namespace TorneLix.Tests {
                 for (int i = 0; i < 100 && !Stand.Received("events").Any(e => (string)e["kind"] == "trace" && ((Dictionary<string, object>)e["event"])["connection"] as string == connection.ToString("D")); i++) Thread.Sleep(100);
                 var events = Stand.Received("events");
                 Assert.Contains(events, e => (string)e["kind"] == "trace" && ((Dictionary<string, object>)e["event"])["connection"] as string == connection.ToString("D"));
-                Assert.Contains(events, e => (string)e["kind"] == "telemetry" && (string)e["device_id"] == Device.ToString("D"));
+                Assert.Equal(telemetry + 1, events.Count(e => (string)e["kind"] == "telemetry" && (string)e["device_id"] == Device.ToString("D")));
             }
         }
 

@@ -58,6 +58,9 @@ namespace TorneLix.Tests {
             Assert.NotEqual("A calm, clear VPN", GeneratedTranslations.Text("Спокойный и понятный VPN", "A calm, clear VPN", "de"));
             Assert.Equal("de", GeneratedTranslations.Resolve("system", "de-AT"));
             Assert.Equal("en", GeneratedTranslations.Resolve("system", "xx-YY"));
+            // Portal links carry the interface language; other hosts are left as they are.
+            Assert.Equal("https://account.example/register/?lang=" + I18n.Language, I18n.PortalUrl(new Uri("https://account.example/register/")));
+            Assert.Equal("https://t.me/x", I18n.PortalUrl(new Uri("https://t.me/x")));
         }
 
         [Fact]

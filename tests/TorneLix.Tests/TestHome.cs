@@ -13,7 +13,7 @@ namespace System.Runtime.CompilerServices {
 namespace TorneLix.Tests {
     /// <summary>
     /// The app keeps its files under LocalApplicationData, which Mono takes from XDG_DATA_HOME.
-    /// It is pointed at a fresh folder before any app class reads it, so tests never touch a real
+    /// It is pointed at a folder emptied before any app class reads it, so tests never touch a real
     /// profile and start from nothing.
     /// </summary>
     internal static class TestHome {
@@ -21,7 +21,8 @@ namespace TorneLix.Tests {
 
         [ModuleInitializer]
         internal static void Init() {
-            Root = Path.Combine(Path.GetTempPath(), "tornelix-tests-" + Guid.NewGuid().ToString("N"));
+            Root = Path.Combine(Path.GetTempPath(), "tornelix-tests");
+            if (Directory.Exists(Root)) Directory.Delete(Root, true);
             Directory.CreateDirectory(Root);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Root);
         }

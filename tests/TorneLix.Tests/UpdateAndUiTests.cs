@@ -66,6 +66,8 @@ namespace TorneLix.Tests {
 
         [Fact]
         public void ReleaseCheckThrottlesItselfAndCannotTrustAnUnsignedManifest() {
+            // MainForm's ticks may have made this process's first automatic check already.
+            typeof(ReleaseNotice).GetField("nextAutomatic", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, DateTime.MinValue);
             var answers = new List<Tuple<UpdateRelease, string>>();
             using (var answered = new SemaphoreSlim(0)) {
                 Action<UpdateRelease, string> done = (release, error) => { lock (answers) answers.Add(Tuple.Create(release, error)); answered.Release(); };
