@@ -95,6 +95,8 @@ namespace TorneLix.Tests {
             Stand.Term("lena", 30);
             using (var app = new App()) {
                 app.SignIn("lena", "lena-pass-7");
+                // Smart mode asked offline is applied by this connect.
+                app.Page("a", "smartmode", "on", true);
                 int leases = Stand.Received("leases").Count(l => (string)l["device_id"] == device), reports = Stand.Received("reports").Count(r => (string)r["device_id"] == device);
                 app.Page("a", "connect");
                 app.Until(() => !app.Field<bool>("connecting") && !app.Busy && app.Field<string>("errorReport") != null, 90000);
@@ -104,6 +106,7 @@ namespace TorneLix.Tests {
                 Assert.Equal("ended", taken.Last()["state"]);
                 string trace = File.ReadAllText(Path.Combine(TestHome.App, "connection-trace.json"));
                 foreach (string stage in new[] { "session_allocate", "config_fetch", "config_build", "engine_prepare", "door_attempt", "failure", "disconnect" }) Assert.Contains("\"stage\":\"" + stage + "\"", trace);
+                Assert.True(SmartWant.Seen());
                 app.Page("a", "diagSend");
                 app.Until(() => Stand.Received("reports").Count(r => (string)r["device_id"] == device) == reports + 1);
             }
@@ -121,6 +124,28 @@ namespace TorneLix.Tests {
                 // Mono opens no browser, so the program shows the address it was sent to.
                 Assert.Contains("https://account.example/payments/", App.Answer(DialogResult.OK));
                 Assert.False(app.Field<bool>("connecting"));
+            }
+        }
+
+        [Fact]
+        public void EndingTermIsAnnouncedInTheTray() {
+            App.Reset("6a1f0000-0000-4000-8000-000000000119");
+            Stand.Term("ivan", 0.01);
+            try {
+                using (var app = new App()) {
+                    app.SignIn("ivan", "ivan-pass-6");
+                    app.Until(() => app.Field<bool>("warningShown"));
+                    Assert.True(App.On(() => app.Field<NotifyIcon>("tray").Visible));
+                }
+            } finally { Stand.Term("ivan", 30); }
+        }
+
+        [Fact]
+        public void CopyPutsThePagesTextOnTheClipboard() {
+            App.Reset("6a1f0000-0000-4000-8000-000000000120");
+            using (var app = new App()) {
+                app.Page("a", "copy", "text", "https://account.example/vpn/", "ok", "copied");
+                Assert.Equal("https://account.example/vpn/", App.On(() => Clipboard.GetText()));
             }
         }
 
@@ -195,6 +220,8 @@ namespace TorneLix.Tests {
             App.Reset("6a1f0000-0000-4000-8000-000000000113");
             using (var app = new App()) {
                 app.SignIn("vera", "vera-pass-5");
+                // The visible window polls by itself; the page's bell reads the count.
+                app.Until(() => app.Field<NoticeFeed>("noticeFeed") != null);
                 app.Page("a", "notices");
                 // Without the page the notices open in the native list.
                 Assert.StartsWith(I18n.Text("Уведомления", "Notifications"), App.Answer(DialogResult.Cancel));
