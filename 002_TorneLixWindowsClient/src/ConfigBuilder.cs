@@ -14,7 +14,8 @@ namespace TorneLix.WindowsClient {
         internal static EngineConfig Build(string boot, AccessInfo access, int port, string secret) {
             if (access == null || access.Policy == null) throw new ApiFailure("access_not_ready", "Доступ пока не готов к подключению.");
             Dictionary<string, object> root = JsonData.Map(JsonData.Parse(boot, 3145728));
-            if (JsonData.Id(JsonData.Get(root, "access_id")) != access.Id) throw new ApiFailure("profile_mismatch", "Сервер вернул профиль другого подключения.");
+            Guid accessId = JsonData.Id(JsonData.Get(root, "access_id"));
+            if (accessId != access.Id) throw new ApiFailure("profile_mismatch", "Сервер вернул профиль другого подключения.");
             long generation;
             try { generation = JsonData.Number(JsonData.Get(root, "generation"), 1, int.MaxValue); }
             catch (ApiFailure) { throw new ApiFailure("invalid_profile", "Некорректный номер профиля."); }
@@ -25,7 +26,7 @@ namespace TorneLix.WindowsClient {
             // The status address is polled for the whole session, so it must be on the API origin.
             HttpApiTransport.ValidateOrigin(statusUrl);
             EngineConfig config = new EngineConfig {
-                AccessId = JsonData.Id(JsonData.Get(root, "access_id")), Generation = generation, StatusUrl = statusUrl,
+                AccessId = accessId, Generation = generation, StatusUrl = statusUrl,
                 SourcePolicy = NativeRoutingPolicy.Snapshot(access.Policy),
                 VpnServer = Ipv4(JsonData.Text(peer, "server", 32)), ClientAddress = Ipv4(JsonData.Text(peer, "ip", 32))
             };

@@ -64,7 +64,7 @@ namespace TorneLix.WindowsClient {
         /// like the diag-test marker of the full report.
         /// </summary>
         internal static bool Detailed {
-            get { try { return File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), BuildFlavor.DataDirectory, "trace-detailed")); } catch (Exception) { return false; } }
+            get { try { return File.Exists(Path.Combine(ProtectedStore.Folder, "trace-detailed")); } catch (Exception) { return false; } }
         }
 
         internal static void Event(ProtectedStore store, string username, Guid connection, string stage, long elapsedMs, Dictionary<string, object> details) {

@@ -13,7 +13,7 @@ namespace TorneLix.WindowsClient {
     internal static class LeakGuard {
         private const string RuleName = "TORNELIX leak guard";
         private static readonly object gate = new object();
-        private static readonly string Marker = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), BuildFlavor.DataDirectory, "leak-guard.on");
+        private static readonly string Marker = Path.Combine(ProtectedStore.Folder, "leak-guard.on");
         private static bool wanted, held;
 
         /// <summary>

@@ -16,8 +16,13 @@ namespace TorneLix.WindowsClient {
         private Guid? deviceId;
         internal string Root { get; private set; }
 
+        /// <summary>
+        /// Where the app's files live. Root is this folder once it is checked.
+        /// </summary>
+        internal static string Folder { get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), BuildFlavor.DataDirectory); } }
+
         internal ProtectedStore() {
-            string root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), BuildFlavor.DataDirectory);
+            string root = Folder;
             Directory.CreateDirectory(root);
             // A link would let another account's folder receive the session and the PIN.
             if ((File.GetAttributes(root) & FileAttributes.ReparsePoint) != 0) throw new IOException("Хранилище приложения не должно быть ссылкой.");

@@ -8,8 +8,6 @@ namespace TorneLix.WindowsClient {
     /// applied at the next connect.
     /// </summary>
     internal static class SmartWant {
-        private static string Folder { get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), BuildFlavor.DataDirectory); } }
-
         internal static void Set(bool on) { Write("smart-want.txt", on); }
         internal static bool? Get() { return Read("smart-want.txt"); }
         internal static void MarkSeen(bool smart) { Write("smart-seen.txt", smart); }
@@ -19,13 +17,13 @@ namespace TorneLix.WindowsClient {
         /// A lost write only means the wish is asked again; it never breaks the caller.
         /// </summary>
         private static void Write(string name, bool value) {
-            try { Directory.CreateDirectory(Folder); File.WriteAllText(Path.Combine(Folder, name), value ? "1" : "0"); }
+            try { Directory.CreateDirectory(ProtectedStore.Folder); File.WriteAllText(Path.Combine(ProtectedStore.Folder, name), value ? "1" : "0"); }
             catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
 
         private static bool? Read(string name) {
             try {
-                string path = Path.Combine(Folder, name);
+                string path = Path.Combine(ProtectedStore.Folder, name);
                 if (!File.Exists(path) || new FileInfo(path).Length > 8) return null;
                 string text = File.ReadAllText(path).Trim();
                 return text == "1" ? true : text == "0" ? false : (bool?)null;

@@ -9,7 +9,7 @@ namespace TorneLix.WindowsClient {
     /// of that root is ever removed or handed to the installer.
     /// </summary>
     internal static class UpdateCache {
-        internal static string Root { get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), BuildFlavor.DataDirectory, "updates"); } }
+        internal static string Root { get { return Path.Combine(ProtectedStore.Folder, "updates"); } }
 
         /// <summary>
         /// Runs while windows close and inside UI callbacks, so it swallows every failure.

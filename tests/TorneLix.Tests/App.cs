@@ -92,13 +92,8 @@ namespace TorneLix.Tests {
         /// Answers the open UiBox, or another plain PremiumForm dialog, and returns its title and
         /// text.
         /// </summary>
-        internal static string Answer(DialogResult result, int ms = 30000) {
-            Form box = null;
-            for (int waited = 0; box == null; waited += 100) {
-                Assert.True(waited < ms, "no message box");
-                Thread.Sleep(100);
-                box = On(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == typeof(PremiumForm) && f.Visible));
-            }
+        internal static string Answer(DialogResult result) {
+            Form box = Find(f => f.GetType() == typeof(PremiumForm), "message box");
             return On(() => { string text = box.Text + "\n" + string.Join("\n", box.Controls.OfType<Label>().Select(l => l.Text)); box.DialogResult = result; return text; });
         }
 
@@ -115,14 +110,19 @@ namespace TorneLix.Tests {
             });
         }
 
-        internal static Form Dialog<T>(int ms = 30000) where T : Form {
-            Form dialog = null;
-            for (int waited = 0; dialog == null; waited += 100) {
-                Assert.True(waited < ms, "no " + typeof(T).Name);
+        internal static Form Dialog<T>() where T : Form { return Find(f => f is T, typeof(T).Name); }
+
+        /// <summary>
+        /// Waits up to 30 s for a visible form the match accepts.
+        /// </summary>
+        private static Form Find(Func<Form, bool> match, string what) {
+            Form found = null;
+            for (int waited = 0; found == null; waited += 100) {
+                Assert.True(waited < 30000, "no " + what);
                 Thread.Sleep(100);
-                dialog = On(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible));
+                found = On(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f)));
             }
-            return dialog;
+            return found;
         }
 
         /// <summary>
