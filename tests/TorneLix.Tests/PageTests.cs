@@ -37,6 +37,12 @@ namespace TorneLix.Tests {
             var pane = Names(Page("dialog.html"), "\\ba:\\s*'(\\w+)'"); pane.Remove("vp");
             Assert.Empty(shell.Except(index)); Assert.Empty(index.Except(shell));
             Assert.Empty(dialog.Except(pane)); Assert.Empty(pane.Except(dialog));
+            // WebView2 refuses to map a missing folder and the window then fails to open, so every
+            // folder InitShell maps must sit beside the built program.
+            var mapped = Names(Between(Source("ShellHost.cs"), "private void InitShell", "core.NavigationStarting"), "FolderMapping\\(\"[^\"]+\",\\s*([^;]+?),\\s*CoreWebView2HostResourceAccessKind");
+            Assert.Equal(2, mapped.Count);
+            foreach (string folder in mapped)
+                Assert.True(Directory.Exists(folder == "UiFolder" ? TorneLix.WindowsClient.ShellHost.UiFolder : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Regex.Match(folder, "\"(\\w+)\"\\)$").Groups[1].Value)), folder);
         }
 
         [Fact]
