@@ -225,6 +225,8 @@ namespace TorneLix.Tests {
                 app.Page("a", "notices");
                 // Without the page the notices open in the native list.
                 Assert.StartsWith(I18n.Text("Уведомления", "Notifications"), App.Answer(DialogResult.Cancel));
+                // Closing the list polls again and replaces the feed; it is taken once that poll has landed.
+                app.Until(() => app.Field<Form>("noticeDialog") == null && !app.Field<bool>("noticePending"));
                 NoticeFeed feed = app.Field<NoticeFeed>("noticeFeed");
                 Assert.Equal(3, feed.Items.Count);
                 app.Page("a", "noticeRead", "id", "103");
