@@ -28,6 +28,7 @@ namespace TorneLix.WindowsClient {
         private bool disposed;
         private string theme = "dark";
         private string pendingWeb;
+        private string pendingLanguage = "ru";
         private string currentWeb;
         private string lastState;
         private readonly List<string> queue = new List<string>();
@@ -131,8 +132,8 @@ namespace TorneLix.WindowsClient {
             };
             webReady = true;
             // Replays the last path requested before readiness; currentWeb is cleared so Navigate
-            // does not skip it. The default language is used.
-            if (pendingWeb != null) { string p = pendingWeb; pendingWeb = null; currentWeb = null; Navigate(p, "ru"); }
+            // does not skip it. The language requested with it is used.
+            if (pendingWeb != null) { string p = pendingWeb; pendingWeb = null; currentWeb = null; Navigate(p, pendingLanguage); }
         }
 
         private void ApplyTheme() {
@@ -145,13 +146,14 @@ namespace TorneLix.WindowsClient {
             if (!webReady) return;
             ApplyTheme();
             try { web.CoreWebView2.ExecuteScriptAsync("document.documentElement.setAttribute('data-jalmelio-theme','" + theme + "')"); } catch (Exception) { }
+            try { web.CoreWebView2.AddScriptToExecuteOnDocumentCreatedAsync("document.documentElement.setAttribute('data-jalmelio-theme','" + theme + "');"); } catch (Exception) { }
         }
         internal void Navigate(string path, string language = "ru") {
             // Accepts only rooted paths; null, relative and protocol-relative ("//") paths are
             // ignored.
             if (path == null || !path.StartsWith("/") || path.StartsWith("//")) return;
             // Before readiness only the newest path is kept.
-            if (!webReady) { pendingWeb = path; return; }
+            if (!webReady) { pendingWeb = path; pendingLanguage = language; return; }
             // Repeating the current path does nothing until ForgetPage clears it.
             if (currentWeb == path) return;
             currentWeb = path;
@@ -176,9 +178,9 @@ namespace TorneLix.WindowsClient {
         }
         internal void Post(object value) {
             string message = json.Serialize(value);
-            // Before the shell is ready, a posted message replaces everything queued, so only the
-            // newest survives.
-            if (!shellReady) { lock (queue) { queue.Clear(); queue.Add(message); } return; }
+            // Before the shell is ready, a posted message replaces everything queued except the
+            // latest state, so only the newest message survives.
+            if (!shellReady) { lock (queue) { queue.RemoveAll(q => q != lastState); queue.Add(message); } return; }
             try { shell.CoreWebView2.PostWebMessageAsJson(message); } catch (Exception) { }
         }
         internal void PostState(Dictionary<string, object> state, bool force) {
@@ -186,9 +188,11 @@ namespace TorneLix.WindowsClient {
             // lastState is updated even while queued, so an identical later state is skipped
             // unless forced.
             if (!force && message == lastState) return;
+            string previous = lastState;
             lastState = message;
-            // State goes to the front so Flush delivers it before other queued messages.
-            if (!shellReady) { lock (queue) queue.Insert(0, message); return; }
+            // State goes to the front so Flush delivers it before other queued messages; an older
+            // queued state is dropped.
+            if (!shellReady) { lock (queue) { queue.Remove(previous); queue.Insert(0, message); } return; }
             try { shell.CoreWebView2.PostWebMessageAsJson(message); } catch (Exception) { }
         }
         private void Flush() {
