@@ -109,7 +109,7 @@ namespace TorneLix.WindowsClient {
             };
             web.NavigationCompleted += delegate(object s, CoreWebView2NavigationCompletedEventArgs n) {
                 Log("nav ok=" + n.IsSuccess);
-                if (!n.IsSuccess) { Fail(new IOException("dialog page failed to load")); return; }
+                if (!n.IsSuccess) { if (!ready) Fail(new IOException("dialog page failed to load")); return; }
                 // ready is set first, so Post and Send from here on go straight to the page rather
                 // than into the lists Flush is draining.
                 ready = true; Flush();
