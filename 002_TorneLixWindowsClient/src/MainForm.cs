@@ -1705,7 +1705,7 @@ namespace TorneLix.WindowsClient
    // A store that cannot be read (IO, crypto or access errors) counts as having saved accounts.
    // Other errors propagate.
    bool hasSaved=true;
-   try{hasSaved=new SavedAccounts(store.Root).Read().Count>0;}
+   try{hasSaved=store!=null&&new SavedAccounts(store.Root).Read().Count>0;}
    catch(Exception error)
    {
     if(!(error is IOException)&&!(error is CryptographicException)&&!(error is UnauthorizedAccessException))throw;

@@ -49,7 +49,19 @@ namespace TorneLix.Tests {
             Assert.True(shown.Wait(20000));
         }
 
-        internal static T On<T>(Func<T> work) { return (T)Ui.Invoke(work); }
+        /// <summary>
+        /// Runs work on the UI thread. Under Mono an exception from a timer tick ends that thread,
+        /// so the wait is bounded and fails instead of hanging the run.
+        /// </summary>
+        internal static T On<T>(Func<T> work) {
+            if (!Ui.InvokeRequired) return work();
+            T result = default(T); Exception error = null;
+            var call = new Thread(() => { try { result = (T)Ui.Invoke(work); } catch (Exception e) { error = e; } }) { IsBackground = true };
+            call.Start();
+            Assert.True(call.Join(60000), "the UI thread stopped");
+            if (error != null) throw error;
+            return result;
+        }
 
         internal T Field<T>(string name) { return On(() => (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form)); }
 

@@ -22,6 +22,15 @@ namespace TorneLix.Tests {
                 Assert.Null(app.Field<SessionInfo>("session"));
                 Assert.Contains(App.On(() => app.Field<Panel>("errorPanel").Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Select(c => c.Text).ToArray()), t => t == I18n.Text("Не удалось открыть окно", "The window could not open"));
             }
+            // The app's folder cannot be made: there is no store, and the start still shows the card.
+            Directory.Delete(TestHome.App, true);
+            File.WriteAllText(TestHome.App, "");
+            try {
+                using (var app = new App()) {
+                    app.Until(() => app.Field<Panel>("errorPanel") != null);
+                    Assert.Null(app.Field<ProtectedStore>("store"));
+                }
+            } finally { File.Delete(TestHome.App); }
         }
 
         [Fact]
