@@ -77,7 +77,9 @@ internal static class OwnDirect {
         string error = null;
         domain = Normalize(input, out error);
         if (domain == null) return error;
-        List<string> list = Load();
+        List<string> list;
+        try { list = File.Exists(ListFile) ? Parse(File.ReadAllText(ListFile)) : new List<string>(); }
+        catch (Exception) { return "io"; }
         if (list.Contains(domain)) return "dup";
         if (list.Count >= Max) return "full";
         list.Add(domain);

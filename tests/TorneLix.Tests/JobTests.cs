@@ -14,6 +14,12 @@ namespace TorneLix.Tests {
     public class JobTests {
         private static string Session { get { return Path.Combine(TestHome.App, "session.dat"); } }
 
+        /// <summary>
+        /// The app's file as another program holds it while reading (a scanner, a backup): it
+        /// cannot be read, only written.
+        /// </summary>
+        private static FileStream Held(string name) { return new FileStream(Path.Combine(TestHome.App, name), FileMode.Open, FileAccess.Read, FileShare.Write); }
+
         [Fact]
         public void StartShowsTheProgramsOwnCardWhenThePageEngineCannotStart() {
             App.Reset("6a1f0000-0000-4000-8000-000000000101");
@@ -177,6 +183,9 @@ namespace TorneLix.Tests {
                 app.Page("a", "ownadd", "v", "https://sber.ru/login, ozon.ru");
                 Assert.Equal(new[] { "sber.ru", "ozon.ru" }, OwnDirect.Load());
                 app.Page("a", "ownrem", "v", "sber.ru");
+                Assert.Equal(new[] { "ozon.ru" }, OwnDirect.Load());
+                // A site added while another program reads the list is refused, not saved over it.
+                using (Held("own-direct.txt")) app.Page("a", "ownadd", "v", "mail.ru");
                 Assert.Equal(new[] { "ozon.ru" }, OwnDirect.Load());
             }
         }
