@@ -7,9 +7,10 @@ static class UpdateInstallPath
 {
  /// <summary>
  /// Owners and writers are accepted only for LocalSystem, the built-in Administrators group and the
- /// one listed service SID.
+ /// one listed service SID. CREATOR OWNER stands only in inheritable rules, for whoever creates the
+ /// folder: this elevated install.
  /// </summary>
- static bool Trusted(SecurityIdentifier sid) { string s=sid.Value; return s=="S-1-5-18" || s=="S-1-5-32-544" || s=="S-1-5-80-956008885-3418522649-1831038044-1853292631-2271478464"; }
+ static bool Trusted(SecurityIdentifier sid) { string s=sid.Value; return s=="S-1-5-18" || s=="S-1-5-32-544" || s=="S-1-5-80-956008885-3418522649-1831038044-1853292631-2271478464" || s=="S-1-3-0"; }
  /// <summary>
  /// Every right that can alter content, attributes, the ACL or ownership. Read rights are ignored.
  /// </summary>
@@ -20,7 +21,7 @@ static class UpdateInstallPath
   // new subfolder would inherit (ContainerInherit) are considered. For existing objects,
   // InheritOnly rules are skipped because they do not apply to the object itself.
   if(!inheritedTarget&&!Trusted((SecurityIdentifier)acl.GetOwner(typeof(SecurityIdentifier))))throw new IOException("Installation path has an untrusted owner");
-  foreach(FileSystemAccessRule rule in acl.GetAccessRules(true,true,typeof(SecurityIdentifier))) if(rule.AccessControlType==AccessControlType.Allow&&!Trusted((SecurityIdentifier)rule.IdentityReference)) { if(inheritedTarget?(rule.InheritanceFlags&InheritanceFlags.ContainerInherit)==0:(rule.PropagationFlags&PropagationFlags.InheritOnly)!=0)continue; if((rule.FileSystemRights&rights)!=0)throw new IOException("Installation path permits non-administrator writes"); }
+  foreach(FileSystemAccessRule rule in acl.GetAccessRules(true,true,typeof(SecurityIdentifier))) if(rule.AccessControlType==AccessControlType.Allow&&!Trusted((SecurityIdentifier)rule.IdentityReference)) { if(inheritedTarget?(rule.InheritanceFlags&InheritanceFlags.ContainerInherit)==0:(rule.PropagationFlags&PropagationFlags.InheritOnly)!=0)continue; FileSystemRights granted=rule.FileSystemRights; if(((int)granted&0x10000000)!=0)granted|=FileSystemRights.FullControl; if(((int)granted&0x40000000)!=0)granted|=FileSystemRights.Write; if((granted&rights)!=0)throw new IOException("Installation path permits non-administrator writes"); }
  }
  internal static string Check(string path,bool installed)
  {
