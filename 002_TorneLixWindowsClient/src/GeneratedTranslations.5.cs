@@ -889,7 +889,7 @@ namespace TorneLix.WindowsClient {
             d["Не удалось подготовить обновление маршрутов."] = "Échec de la préparation de la mise à jour de l'itinéraire.";
             d["Android не разрешил обновить маршруты VPN."] = "Android n'autorisait pas la mise à jour des routes VPN.";
             d["Не удалось применить маршруты VPN."] = "Échec de l'application des routes VPN.";
-            d["Подключение завершено сервером. Войдите снова."] = "La connexion a été établie par le serveur. Connectez-vous à nouveau.";
+            d["Подключение завершено сервером. Войдите снова."] = "La connexion a été terminée par le serveur. Connectez-vous à nouveau.";
             d["Подключение уже завершено."] = "La connexion est déjà terminée.";
             d["Сервер вернул профиль другого подключения."] = "Le serveur a renvoyé le profil d'une autre connexion.";
             d["Проверьте код подтверждения."] = "Vérifiez le code de confirmation.";
