@@ -865,7 +865,7 @@ namespace TorneLix.WindowsClient {
         }
 
         // выбор: id сервиса → явно назначенное включение; нет строки — годится умолчание семейства
-        private static Dictionary<string, bool> Choices() {
+        private static Dictionary<string, bool> Choices(bool forSave = false) {
             // Keys are compared ordinally, matching the ids exactly as written in the catalog.
             var c = new Dictionary<string, bool>(StringComparer.Ordinal);
             try {
@@ -900,9 +900,10 @@ namespace TorneLix.WindowsClient {
                 string direct = Path.Combine(Dir, "games-direct");
                 if (File.Exists(direct) && File.ReadAllText(direct).Trim() == "0")
                     foreach (Service s in FindGroup("games").Services) c[s.Id] = false;
-            } catch { }
+            } catch { if (forSave) return null; }
             // On an I/O error the dictionary holds whatever was parsed before the failure. It is
-            // not emptied, so a partial read still counts for the lines that were read.
+            // not emptied, so a partial read still counts for the lines that were read. A read
+            // for a save gives null instead, so choices that could not be read are not overwritten.
             return c;
         }
 
@@ -962,7 +963,8 @@ namespace TorneLix.WindowsClient {
         internal static bool SetService(string id, bool on) {
             Group g;
             if (FindService(id, out g) == null) return false;
-            Dictionary<string, bool> c = Choices();
+            Dictionary<string, bool> c = Choices(true);
+            if (c == null) return false;
             c[id] = on;
             return Save(c);
         }
@@ -973,7 +975,8 @@ namespace TorneLix.WindowsClient {
         internal static bool SetGroup(string id, bool on) {
             Group g = FindGroup(id);
             if (g == null) return false;
-            Dictionary<string, bool> c = Choices();
+            Dictionary<string, bool> c = Choices(true);
+            if (c == null) return false;
             foreach (Service s in g.Services) c[s.Id] = on;
             return Save(c);
         }
@@ -1057,7 +1060,7 @@ namespace TorneLix.WindowsClient {
         /// <summary>
         /// Case-insensitive keys, unlike the service choices, so "Foo=0" also switches off "foo".
         /// </summary>
-        internal static Dictionary<string, bool> GameChoices() {
+        internal static Dictionary<string, bool> GameChoices(bool forSave = false) {
             var c = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
             try {
                 if (File.Exists(GameFile))
@@ -1069,7 +1072,7 @@ namespace TorneLix.WindowsClient {
                         // its last line.
                         if (i > 0) c[line.Substring(0, i).Trim()] = line.Substring(i + 1).Trim() == "1";
                     }
-            } catch { }
+            } catch { if (forSave) return null; }
             return c;
         }
         /// <summary>
@@ -1085,7 +1088,8 @@ namespace TorneLix.WindowsClient {
         /// just rewrites the current off lines.
         /// </summary>
         internal static bool SetGames(IEnumerable<string> ids, bool on) {
-            Dictionary<string, bool> c = GameChoices();
+            Dictionary<string, bool> c = GameChoices(true);
+            if (c == null) return false;
             foreach (string id in ids) c[id] = on;
             try {
                 Directory.CreateDirectory(Dir);

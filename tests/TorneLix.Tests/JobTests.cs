@@ -196,6 +196,8 @@ namespace TorneLix.Tests {
             using (var app = new App()) {
                 app.Page("a", "svc", "id", "s-gosuslugi", "on", false);
                 Assert.False(ExceptionSets.IsOn("s-gosuslugi"));
+                using (Held("exception-services.txt")) app.Page("a", "grp", "id", "banks", "on", true);
+                Assert.False(ExceptionSets.IsOn("s-gosuslugi"));
                 app.Page("a", "grp", "id", "banks", "on", true);
                 Assert.Equal("all", ExceptionSets.GroupState(ExceptionSets.FindGroup("banks")));
                 app.Page("a", "game", "id", "steam:570", "on", false);
