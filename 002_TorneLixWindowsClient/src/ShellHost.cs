@@ -1187,11 +1187,11 @@ namespace TorneLix.WindowsClient
         }
 
         /// <summary>
-        /// Before the shell is ready only the newest Post survives. It clears the queue, queued
-        /// state snapshots included, and takes their place. After that, messages go straight to the
+        /// Before the shell is ready only the newest Post survives. It clears the queue, except the
+        /// latest state snapshot, and takes their place. After that, messages go straight to the
         /// shell and send errors are swallowed.
         /// </summary>
-        internal void Post(object value) { string j = json.Serialize(value); if (!shellReady) { lock (queue) { queue.Clear(); queue.Add(j); } } else { try { shell.CoreWebView2.PostWebMessageAsJson(j); } catch (Exception) { } } }
+        internal void Post(object value) { string j = json.Serialize(value); if (!shellReady) { lock (queue) { queue.RemoveAll(q => q != lastState); queue.Add(j); } } else { try { shell.CoreWebView2.PostWebMessageAsJson(j); } catch (Exception) { } } }
         string lastState;
         internal void PostState(Dictionary<string, object> state, bool force)
         {
@@ -1200,10 +1200,11 @@ namespace TorneLix.WindowsClient
             // when the message is only queued. The comparison is on the serialized text, so the
             // same values in a different key order may count as a change.
             if (!force && j == lastState) return;
+            string previous = lastState;
             lastState = j;
             // Queued state goes to the front, so Flush delivers it before any message queued
-            // earlier.
-            if (!shellReady) { lock (queue) queue.Insert(0, j); } else { try { shell.CoreWebView2.PostWebMessageAsJson(j); } catch (Exception) { } }
+            // earlier; an older queued state is dropped.
+            if (!shellReady) { lock (queue) { queue.Remove(previous); queue.Insert(0, j); } } else { try { shell.CoreWebView2.PostWebMessageAsJson(j); } catch (Exception) { } }
         }
 
         private void Flush()
