@@ -40,7 +40,7 @@ namespace TorneLix.WindowsClient
 
         // The first door of the chosen exit goes first. The rest keep their order
         // as the reserve.
-        internal static List<EntryDoor> PreferDirect(List<EntryDoor> doors) {
+        internal static List<EntryDoor> PreferExit(List<EntryDoor> doors) {
             string exit = ExitId(doors);
             List<EntryDoor> ordered = new List<EntryDoor>(doors.Count);
             // With ids unique, as Parse leaves them, this only moves one door. With no exit, no id

@@ -39,7 +39,7 @@ namespace TorneLix.WindowsClient {
                     if (row != null) foreach (KeyValuePair<string, object> field in row) if (field.Value is string) fields.Add(new KeyValuePair<string, string>(field.Key, (string)field.Value));
                     rows.Add(fields.ToArray());
                 }
-                EntryDoor door = EntryDoors.Doors.Choose(EntryDoors.PreferDirect(EntryDoors.Parse(rows)), EntryDoors.NowMs);
+                EntryDoor door = EntryDoors.Doors.Choose(EntryDoors.PreferExit(EntryDoors.Parse(rows)), EntryDoors.NowMs);
                 if (door != null) { peer["server"] = door.Host; peer["port"] = door.Port; config.VpnServer = door.Host; config.DoorsActive = true; }
             }
             config.Json = JsonData.Serialize(root);
