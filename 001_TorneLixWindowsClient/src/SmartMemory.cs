@@ -260,7 +260,7 @@ namespace TorneLix.WindowsClient
                 byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(salt + "|" + description));
                 // The first 16 hex digits, which are 8 bytes of the 32-byte digest, form the key
                 // length Parse requires.
-                return Hex(hash).Substring(0, MaxNetworks);
+                return Hex(hash).Substring(0, 16);
             }
         }
     }
@@ -589,7 +589,7 @@ namespace TorneLix.WindowsClient
         {
             get
             {
-                return (DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks / 10000L;
+                return (DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks / TimeSpan.TicksPerMillisecond;
             }
         }
 
