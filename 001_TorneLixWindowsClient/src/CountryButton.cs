@@ -74,13 +74,13 @@ sealed class CountryButton : Button
             var compactSize = Math.Min(22, Height - 24);
             var compactFlag = new Rectangle(12, (Height - compactSize) / 2, compactSize * 4 / 3, compactSize);
             CountryFlags.Paint(graphics, ResolvedCountryCode, compactFlag);
-            var latency = LatencyMs.HasValue ? LatencyMs.Value + " ms" : "Ping —";
+            var latencyText = LatencyMs.HasValue ? LatencyMs.Value + " ms" : "Ping —";
             // Ping colour: under 100 ms mint, under 250 amber, otherwise red; no value is muted.
             var color = !LatencyMs.HasValue ? Theme.Muted : LatencyMs.Value < 100 ? Theme.Mint : LatencyMs.Value < 250 ? Color.FromArgb(255, 184, 77) : Color.FromArgb(255, 104, 104);
             using (var nameFont = new Font("Segoe UI", 10, FontStyle.Bold))
                 TextRenderer.DrawText(graphics, Caption, nameFont, new Rectangle(compactFlag.Right + 9, 6, Width - compactFlag.Right - 34, 22), Enabled ? Theme.Text : Theme.Muted, TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
             using (var pingFont = new Font("Segoe UI", 8.5f))
-                TextRenderer.DrawText(graphics, latency, pingFont, new Rectangle(compactFlag.Right + 9, 28, Width - compactFlag.Right - 34, 20), color, TextFormatFlags.NoPrefix);
+                TextRenderer.DrawText(graphics, latencyText, pingFont, new Rectangle(compactFlag.Right + 9, 28, Width - compactFlag.Right - 34, 20), color, TextFormatFlags.NoPrefix);
             using var arrow = new Pen(Theme.Text, 1.6f);
             var chevronX = Width - 18;
             var chevronY = Height / 2f;
@@ -100,13 +100,13 @@ sealed class CountryButton : Button
             TextRenderer.DrawText(graphics, Caption, font, new Rectangle(flag.Right + 14, 0, Math.Max(40, Width - flag.Right - 153), Height), Enabled ? Theme.Text : Theme.Muted,
                 TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix | TextFormatFlags.VerticalCenter);
         var pingText = "Ping " + (LatencyMs.HasValue ? LatencyMs.Value + " ms" : "—");
-        var ping = !LatencyMs.HasValue ? Theme.Muted : LatencyMs.Value < 100 ? Theme.Mint : LatencyMs.Value < 250 ? Color.FromArgb(255, 184, 77) : Color.FromArgb(255, 104, 104);
+        var pingColor = !LatencyMs.HasValue ? Theme.Muted : LatencyMs.Value < 100 ? Theme.Mint : LatencyMs.Value < 250 ? Color.FromArgb(255, 184, 77) : Color.FromArgb(255, 104, 104);
         using (var font = new Font("Segoe UI", 9f, FontStyle.Regular))
         {
             var textWidth = TextRenderer.MeasureText(pingText, font).Width;
-            using (var brush = new SolidBrush(ping))
+            using (var brush = new SolidBrush(pingColor))
                 graphics.FillEllipse(brush, Width - 38 - textWidth - 10, Height / 2 - 3, 6, 6);
-            TextRenderer.DrawText(graphics, pingText, font, new Rectangle(Width - 132, 0, 98, Height), ping,
+            TextRenderer.DrawText(graphics, pingText, font, new Rectangle(Width - 132, 0, 98, Height), pingColor,
                 TextFormatFlags.NoPrefix | TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
         }
         using (var arrow = new Pen(Theme.Text, 1.6f))

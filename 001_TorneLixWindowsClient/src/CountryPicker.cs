@@ -140,8 +140,7 @@ sealed class CountryPicker : Panel, IMessageFilter
         if (m.Msg == 513 || m.Msg == 516 || m.Msg == 519)
         {
             var point = Control.MousePosition;
-            var rectangle = RectangleToScreen(ClientRectangle);
-            if (!rectangle.Contains(point) &&
+            if (!RectangleToScreen(ClientRectangle).Contains(point) &&
                 !anchor.RectangleToScreen(anchor.ClientRectangle).Contains(point))
                 Dismiss();
         }

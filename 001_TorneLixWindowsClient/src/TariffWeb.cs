@@ -54,10 +54,9 @@ namespace TorneLix.WindowsClient {
                             else OpenExternal(uri);
                         }
                     };
-                    CoreWebView2WebResourceRequest request = core.Environment.CreateWebResourceRequest(
+                    core.NavigateWithWebResourceRequest(core.Environment.CreateWebResourceRequest(
                         origin + "/payments/?app=1&lang=" + Uri.EscapeDataString(language), "GET", null,
-                        "X-Jalmelio-Tariff-App: 1");
-                    core.NavigateWithWebResourceRequest(request);
+                        "X-Jalmelio-Tariff-App: 1"));
                 } catch (Exception x) { failed(x); }
             };
             view.EnsureCoreWebView2Async(null);
