@@ -359,9 +359,9 @@ namespace TorneLix.WindowsClient
     if(autoLaunchPending&&SavedSessionExists()){try{tray.Visible=true;Hide();ShellHost.DiagLog("start with Windows: window hidden in the tray");}catch(Exception){}}
     // Initialize runs from a timer so that the Shown handler returns first and the early window
     // can paint. The delay is 60 ms after an early show, 1 ms otherwise.
-    var go=new System.Windows.Forms.Timer{Interval=earlyShown?60:1};
-    go.Tick+=(c,g)=>{go.Stop();go.Dispose();Initialize();CheckRelease();};
-    go.Start();
+    var initTimer=new System.Windows.Forms.Timer{Interval=earlyShown?60:1};
+    initTimer.Tick+=(_,__)=>{initTimer.Stop();initTimer.Dispose();Initialize();CheckRelease();};
+    initTimer.Start();
     // --update-complete comes from the update runner's relaunch. The message waits until after the
     // Shown handlers.
     if(Array.IndexOf(Environment.GetCommandLineArgs(),"--update-complete")>=0)BeginInvoke((Action)(()=>UiBox.Show(this,I18n.Text("TORNELIX обновлён до версии ","TORNELIX updated to ")+AppVersion+I18n.Text(". Можно подключаться.",". You're ready to connect."),"TORNELIX",MessageBoxButtons.OK,MessageBoxIcon.Information))); };
@@ -417,8 +417,8 @@ namespace TorneLix.WindowsClient
    if(!autoLaunchPending)LeakGuard.Unwant();
    timer.Stop();
    string title=I18n.Text("Не удалось загрузить аккаунт","Couldn't load your account");
-   string body=I18n.Text("Проверьте интернет. Сохранённый вход остаётся на устройстве.","Check your connection. Your saved sign-in remains on this device.");
-   ShowNotice(title,body,I18n.Text("Повторить","Retry"),()=>{Initialize();},I18n.Text("Другой аккаунт","Another account"),()=>{CloseNotice();api.Clear();session=null;store.ClearSession();ShowLogin(null);});
+   string bodyText=I18n.Text("Проверьте интернет. Сохранённый вход остаётся на устройстве.","Check your connection. Your saved sign-in remains on this device.");
+   ShowNotice(title,bodyText,I18n.Text("Повторить","Retry"),()=>{Initialize();},I18n.Text("Другой аккаунт","Another account"),()=>{CloseNotice();api.Clear();session=null;store.ClearSession();ShowLogin(null);});
   }
 
   /// <summary>
@@ -630,14 +630,13 @@ namespace TorneLix.WindowsClient
    if(online)
    {
     LeakGuard.Unwant();     // the user chose to stop: stop insisting
-    var swD=Stopwatch.StartNew();  // how long the Stop call itself took
+    var stopWatch=Stopwatch.StartNew();  // how long the Stop call itself took
     // online is cleared and disconnecting is set before the stop starts. The screen shows
     // "disconnecting" at once, and Connect presses in the meantime are only remembered.
     online=false;disconnecting=true;Render();   // show "disconnecting" now
     ThreadPool.QueueUserWorkItem(_=>{
      try{engine.Stop();}catch(Exception){}      // may take seconds; never on the UI thread
-     long stopMs=swD.ElapsedMilliseconds;
-     ShellHost.DiagLog("disconnect: engine stopped in "+stopMs+" ms");
+     ShellHost.DiagLog("disconnect: engine stopped in "+stopWatch.ElapsedMilliseconds+" ms");
      try{
       // Everything after the stop runs back on the UI thread. The disconnect time feeds the
       // quick-retry window, and the lease release is queued. A Connect pressed meanwhile runs now,
@@ -741,7 +740,7 @@ namespace TorneLix.WindowsClient
     var doorsWatch=Stopwatch.StartNew();
     while(true){
      // With another door available each door gets 8 s to start. The last remaining door gets 25 s.
-     if(config.DoorsActive)config.StartBudgetMs=EntryDoors.Doors.HasAlternative(EntryDoors.NowMs)?8000:25000;
+     if(config.DoorsActive)config.StartBudgetMs=(int)(EntryDoors.Doors.HasAlternative(EntryDoors.NowMs)?EntryDoors.BudgetWithAlternativeMs:EntryDoors.BudgetWithoutAlternativeMs);
      var attemptWatch=Stopwatch.StartNew();
      string doorId=config.DoorsActive?EntryDoors.Doors.CurrentId:"single";
      try{
@@ -809,7 +808,7 @@ namespace TorneLix.WindowsClient
     }catch(Exception){}
     RecordConnectionEvent("connected",true,"");TraceStage("connected");
     // The receive watchdog starts clean, and the first probe runs 15 s after connecting.
-    silence.Reset();nextWatchMs=EntryDoors.NowMs+15000;
+    silence.Reset();nextWatchMs=EntryDoors.NowMs+SilenceWatch.IntervalMs;
     autoLaunchPending=false;quickRetry=0;
     online=true;
     // 29 makes the next one-second tick the 30th, so the first background refresh (heartbeat,
@@ -910,7 +909,7 @@ namespace TorneLix.WindowsClient
    // A probe runs at most every 15 s, and only while online with doors active and no other
    // operation running.
    if(!online||!doorsActive||busy||closing||now<nextWatchMs)return;
-   nextWatchMs=now+15000;
+   nextWatchMs=now+SilenceWatch.IntervalMs;
    ThreadPool.QueueUserWorkItem(_=>{
     try{
      bool alive=engine.ProbeTunnel();
@@ -1422,7 +1421,6 @@ namespace TorneLix.WindowsClient
    first.AddRange(local);
    // Placeholders in the "run" state are shown first, then replaced by the finished results.
    PostDiag(first,false);
-   string origin=PortalOrigin;
    ThreadPool.QueueUserWorkItem(_=>{
     var net=new List<DiagItem>();
     bool available=false;
@@ -1431,7 +1429,7 @@ namespace TorneLix.WindowsClient
     bool resolved=false;string dnsText;
     try{
      var started=DateTime.UtcNow;
-     string host=new Uri(origin).Host;
+     string host=new Uri(PortalOrigin).Host;
      var addresses=Dns.GetHostAddresses(host);
      resolved=addresses.Length>0;
      dnsText=host+" · "+(int)(DateTime.UtcNow-started).TotalMilliseconds+" "+I18n.Text("мс","ms");
@@ -1443,7 +1441,7 @@ namespace TorneLix.WindowsClient
      try{
       ServicePointManager.SecurityProtocol|=SecurityProtocolType.Tls12;
       var started=DateTime.UtcNow;
-      var request=(HttpWebRequest)WebRequest.Create(origin+"/");
+      var request=(HttpWebRequest)WebRequest.Create(PortalOrigin+"/");
       request.Method="HEAD";
       request.Timeout=7000;
       request.AllowAutoRedirect=true;
@@ -2036,8 +2034,7 @@ namespace TorneLix.WindowsClient
     FormBorderStyle=FormBorderStyle.Sizable;
     MaximizeBox=true;
     double s=DisplayScale.Value;int mw=(int)Math.Min(500*s,Math.Max(360,area.Width-40));int mh=(int)Math.Min(620*s,Math.Max(420,area.Height-60));MinimumSize=new Size(mw,mh);
-    double s2=DisplayScale.Value;
-    ClientSize=new Size((int)Math.Min(1280*s2,Math.Max(mw,area.Width-60)),(int)Math.Min(800*s2,Math.Max(mh,area.Height-100)));
+    ClientSize=new Size((int)Math.Min(1280*s,Math.Max(mw,area.Width-60)),(int)Math.Min(800*s,Math.Max(mh,area.Height-100)));
     CenterToScreen();
    }catch(Exception){}
   }
@@ -2075,8 +2072,7 @@ namespace TorneLix.WindowsClient
     FormBorderStyle=FormBorderStyle.Sizable;
     MaximizeBox=true;
     double s=DisplayScale.Value;int mw=(int)Math.Min(500*s,Math.Max(360,area.Width-40));int mh=(int)Math.Min(620*s,Math.Max(420,area.Height-60));MinimumSize=new Size(mw,mh);
-    double s2=DisplayScale.Value;
-    ClientSize=new Size((int)Math.Min(1280*s2,Math.Max(mw,area.Width-60)),(int)Math.Min(800*s2,Math.Max(mh,area.Height-100)));
+    ClientSize=new Size((int)Math.Min(1280*s,Math.Max(mw,area.Width-60)),(int)Math.Min(800*s,Math.Max(mh,area.Height-100)));
     CenterToScreen();
    }
   }
@@ -2138,13 +2134,12 @@ namespace TorneLix.WindowsClient
    }
    if(!EnsureUnlocked()){PushShellState(true);return;}
    if(current.Policy.RoutingMode==want){PushShellState(true);return;}
-   var target=current;
    ShellHost.DiagLog("routing mode change requested: "+current.Policy.RoutingMode+" -> "+want);
    Run(()=>{
-    target.Policy=api.SavePolicy(target,DraftFor(target.Policy,want));
-    access=target;
+    current.Policy=api.SavePolicy(current,DraftFor(current.Policy,want));
+    access=current;
    },()=>{
-    SmartWant.MarkSeen(target.Policy.RoutingMode=="smart_ru_direct");
+    SmartWant.MarkSeen(current.Policy.RoutingMode=="smart_ru_direct");
     ShellToast(on?I18n.Text("Русские сайты напрямую: включено. Применится при следующем подключении.","Russian sites direct: on. Applies from the next connection."):I18n.Text("Русские сайты напрямую: выключено. Применится при следующем подключении.","Russian sites direct: off. Applies from the next connection."));
     PushShellState(true);
    },e=>{
@@ -2272,16 +2267,16 @@ namespace TorneLix.WindowsClient
    if(shellAutoRetried)return false;
    shellAutoRetried=true;
    ShellHost.DiagLog("page engine failed once: quiet retry in 2 s");
-   var rt=new System.Windows.Forms.Timer{Interval=2000};
-   rt.Tick+=(_,__)=>{
-    rt.Stop();rt.Dispose();
+   var retryTimer=new System.Windows.Forms.Timer{Interval=2000};
+   retryTimer.Tick+=(_,__)=>{
+    retryTimer.Stop();retryTimer.Dispose();
     shellFailed=false;
     try{
      if(session!=null)Render();
      else if(!loginWanted)ShowLogin(null);
     }catch(Exception){}
    };
-   rt.Start();
+   retryTimer.Start();
    return true;
   }
 
@@ -2489,13 +2484,13 @@ namespace TorneLix.WindowsClient
      splash=null;
      StopSplashTimer();
      ClampToScreen();
-     var wd=new System.Windows.Forms.Timer{Interval=1500};
-     wd.Tick+=(g,p)=>{
-      wd.Stop();wd.Dispose();
+     var webEngineDelay=new System.Windows.Forms.Timer{Interval=1500};
+     webEngineDelay.Tick+=(_,__)=>{
+      webEngineDelay.Stop();webEngineDelay.Dispose();
       // The web engine starts 1.5 s after the splash is gone.
       try{if(shellHost!=null)shellHost.StartWebEngine();}catch(Exception){}
      };
-     wd.Start();
+     webEngineDelay.Start();
      ShellHost.DiagLog("startup: content ready "+(int)(DateTime.Now-Process.GetCurrentProcess().StartTime).TotalMilliseconds+" ms after process start (ready="+ready+" late="+late+")");
     }
     if(Opacity<1&&(ready||failedEarly||late||splash!=null&&elapsed>250&&(shellShown||loginWanted||presized)))
@@ -2660,7 +2655,7 @@ namespace TorneLix.WindowsClient
    if(shellHost!=null)shellHost.Post(new Dictionary<string,object>{{"t","toast"},{"text",text}});
   }
 
-  private static string Any(Dictionary<string,object> m,string key)
+  private static string LogValue(Dictionary<string,object> m,string key)
   {
    object value;
    if(!m.TryGetValue(key,out value)||value==null)return "-";
@@ -2727,7 +2722,7 @@ namespace TorneLix.WindowsClient
       PushShellState(true);
       break;
      case "connect":
-      ShellHost.DiagLog("connect requested by the page: trusted="+Any(m,"tr")+" detail="+Any(m,"d")+" pointer="+Msg(m,"pt")+" online="+online+" connecting="+connecting+" last inputs: "+Msg(m,"inp"));
+      ShellHost.DiagLog("connect requested by the page: trusted="+LogValue(m,"tr")+" detail="+LogValue(m,"d")+" pointer="+Msg(m,"pt")+" online="+online+" connecting="+connecting+" last inputs: "+Msg(m,"inp"));
       ToggleConnect();
       break;
      case "country":ChooseCountry(Msg(m,"code"));break;
