@@ -332,10 +332,9 @@ namespace TorneLix.WindowsClient
             }
         }
         public void RefreshLatency() {
-            long started; string endpoint;
-            // Latency is measured to the tunnel gateway, not to the server endpoint. The local
-            // variable shadows the field.
-            lock (gate) { if (!ownsService) return; started = generation; endpoint = "10.90.0.1"; }
+            long ticket; string gateway;
+            // Latency is measured to the tunnel gateway, not to the server endpoint.
+            lock (gate) { if (!ownsService) return; ticket = generation; gateway = "10.90.0.1"; }
             int? value = null;
             try
             {
@@ -343,7 +342,7 @@ namespace TorneLix.WindowsClient
                 using (Ping ping = new Ping())
                     for (int index = 0; index < 3; index++)
                     {
-                        PingReply reply = ping.Send(IPAddress.Parse(endpoint), 1000);
+                        PingReply reply = ping.Send(IPAddress.Parse(gateway), 1000);
                         if (reply.Status == IPStatus.Success) times.Add((int)reply.RoundtripTime);
                     }
                 // Median of the successful replies. For 35, 40 and 90 ms it is 40. With two
@@ -352,7 +351,7 @@ namespace TorneLix.WindowsClient
             }
             catch (PingException) { }
             // A sample taken across a Stop or LeaveForBoot is dropped.
-            lock (gate) if (started == generation) { latency = value; latencyAt = Stopwatch.GetTimestamp(); }
+            lock (gate) if (ticket == generation) { latency = value; latencyAt = Stopwatch.GetTimestamp(); }
         }
         public bool ProbeTunnel()
         {

@@ -38,13 +38,13 @@ internal sealed class NativeRoutingPolicy {
     }
     internal static NativeRoutingPolicy Compile(PolicyInfo input) { return Compile(input, null); }
     internal static void AddGames(PolicyInfo policy, bool isSmart) { AddGames(policy, isSmart, OwnListForTests ? OwnDirect.Effective() : null); }
-    internal static void AddGames(PolicyInfo policy, bool isSmart, IList<string> owner) {
+    internal static void AddGames(PolicyInfo policy, bool isSmart, IList<string> ownList) {
         if (!isSmart) return;
         // Rules are appended in this order: built-in domains, then the user's list, then enabled
         // game domains. Each batch is computed against the rules already present.
         policy.DomainRules.AddRange(GameDirect.Extra(policy.DomainRules, GameDirect.OwnDomains));
-        if (owner != null && owner.Count > 0) {
-            string[] owned = new string[owner.Count]; owner.CopyTo(owned, 0);
+        if (ownList != null && ownList.Count > 0) {
+            string[] owned = new string[ownList.Count]; ownList.CopyTo(owned, 0);
             policy.DomainRules.AddRange(GameDirect.Extra(policy.DomainRules, owned));
         }
         if (GamesEnabledForTests) {
@@ -55,23 +55,23 @@ internal sealed class NativeRoutingPolicy {
     internal static NativeRoutingPolicy Compile(PolicyInfo input, NativeSmartSnapshot snapshot) {
         // This works on a copy, because the loop below rewrites Domain and AddGames appends rules,
         // and neither must touch the caller's policy.
-        PolicyInfo config = Snapshot(input);
-        if (config == null || config.Revision < 1) throw Unsupported();
-        bool isSmart = config.RoutingMode == "smart_ru_direct";
+        PolicyInfo policy = Snapshot(input);
+        if (policy == null || policy.Revision < 1) throw Unsupported();
+        bool isSmart = policy.RoutingMode == "smart_ru_direct";
         // Smart mode needs a snapshot. "custom" must have none. Every other mode is rejected.
-        if (isSmart ? snapshot == null : (config.RoutingMode != "custom" || snapshot != null)) throw Unsupported();
+        if (isSmart ? snapshot == null : (policy.RoutingMode != "custom" || snapshot != null)) throw Unsupported();
         string[] required = new[] { "youtube", "telegram", "whatsapp", "steam", "games", "ru", "rest" };
         // Exactly the seven named keys must be present. Custom mode also needs every one of them
         // set to true.
-        if (config.Rules.Count != required.Length) throw JsonData.Invalid();
+        if (policy.Rules.Count != required.Length) throw JsonData.Invalid();
         bool route;
         foreach (string name in required) {
-            if (!config.Rules.TryGetValue(name, out route)) throw JsonData.Invalid();
+            if (!policy.Rules.TryGetValue(name, out route)) throw JsonData.Invalid();
             if (!isSmart && !route) throw Unsupported();
         }
-        if (config.DomainRules.Count > 200) throw JsonData.Invalid();
+        if (policy.DomainRules.Count > 200) throw JsonData.Invalid();
         HashSet<string> identities = new HashSet<string>();
-        foreach (DomainRule rule in config.DomainRules) {
+        foreach (DomainRule rule in policy.DomainRules) {
             rule.Domain = Host(rule.Domain);
             if ((rule.Match != "full" && rule.Match != "domain") ||
                 (rule.Route != "vpn" && rule.Route != "direct") ||
@@ -81,16 +81,16 @@ internal sealed class NativeRoutingPolicy {
         }
         // This runs after the 200-rule cap and the duplicate check, so the rules added here are
         // not counted or checked by the loop above.
-        AddGames(config, isSmart);
+        AddGames(policy, isSmart);
         // Sort order: "full" rules come before "domain" rules. Within each, domains with more
         // labels come first, then longer names, so the most specific rule wins in IsDirect. For
         // example, "a.example.com" is tried before "example.com".
-        config.DomainRules.Sort((a, b) => {
+        policy.DomainRules.Sort((a, b) => {
             if (a.Match != b.Match) return a.Match == "full" ? -1 : 1;
             int labels = b.Domain.Split('.').Length.CompareTo(a.Domain.Split('.').Length);
             return labels != 0 ? labels : b.Domain.Length.CompareTo(a.Domain.Length);
         });
-        return new NativeRoutingPolicy(config.Revision, config.DomainRules.ToArray(), snapshot);
+        return new NativeRoutingPolicy(policy.Revision, policy.DomainRules.ToArray(), snapshot);
     }
     internal bool IsDirect(string host) { return IsDirect(host, null); }
     internal bool IsDirect(string host, string ipv4) {
@@ -140,18 +140,18 @@ internal sealed class NativeSmartSnapshot {
         if (map.Count != 3 || JsonData.Number(JsonData.Get(map, "version"), 1, 1) != 1) throw JsonData.Invalid();
         string hash = JsonData.Text(map, "sha256", 64), data = JsonData.Text(map, "data", 2800000);
         if (hash.Length != 64) throw JsonData.Invalid();
-        byte[] compressed;
-        try { compressed = Convert.FromBase64String(data); } catch (FormatException) { throw JsonData.Invalid(); }
+        byte[] decoded;
+        try { decoded = Convert.FromBase64String(data); } catch (FormatException) { throw JsonData.Invalid(); }
         // The round-trip rejects Base64 that is not in canonical form, so the stored envelope
         // carries exactly the validated text.
-        if (compressed.Length == 0 || compressed.Length > 2097152 || Convert.ToBase64String(compressed) != data) throw JsonData.Invalid();
+        if (decoded.Length == 0 || decoded.Length > 2097152 || Convert.ToBase64String(decoded) != data) throw JsonData.Invalid();
         using (SHA256 digest = SHA256.Create()) {
             // The hash must be lowercase hex. An uppercase digest fails the comparison.
-            if (BitConverter.ToString(digest.ComputeHash(compressed)).Replace("-", "").ToLowerInvariant() != hash) throw JsonData.Invalid();
+            if (BitConverter.ToString(digest.ComputeHash(decoded)).Replace("-", "").ToLowerInvariant() != hash) throw JsonData.Invalid();
         }
         string json;
         // The strict decoder throws on malformed UTF-8, and that error is reported as Invalid.
-        try { json = new UTF8Encoding(false, true).GetString(compressed); }
+        try { json = new UTF8Encoding(false, true).GetString(decoded); }
         catch (DecoderFallbackException) { throw JsonData.Invalid(); }
         Dictionary<string, object> snapshot = JsonData.Map(JsonData.Parse(json, 2097152));
         if (snapshot.Count != 5 || JsonData.Number(JsonData.Get(snapshot, "version"), 1, 1) != 1 ||
