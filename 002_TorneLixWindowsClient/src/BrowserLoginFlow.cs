@@ -44,8 +44,7 @@ namespace TorneLix.WindowsClient {
                         Action ready = Ready; if (ready != null) ready();
                     });
                 } catch (Exception error) {
-                    Exception failure = error;
-                    Post(delegate { pending = false; Fail(failure); });
+                    Post(delegate { pending = false; Fail(error); });
                 }
             });
         }
@@ -77,16 +76,15 @@ namespace TorneLix.WindowsClient {
                         if (complete) { poll.Stop(); VerifiedSession = verified; Action done = Completed; if (done != null) done(); }
                     });
                 } catch (Exception error) {
-                    Exception failure = error;
                     Post(delegate {
                         pending = false;
-                        ApiFailure api = failure as ApiFailure;
+                        ApiFailure apiFailure = error as ApiFailure;
                         // Network errors and timeouts raise Offline but leave the timer running,
                         // so polling resumes on the next tick.
-                        if (api != null && (api.Code == "network_error" || api.Code == "request_timeout")) {
+                        if (apiFailure != null && (apiFailure.Code == "network_error" || apiFailure.Code == "request_timeout")) {
                             Action offline = Offline; if (offline != null) offline();
-                        } else if (api != null && api.Code == "login_expired") { poll.Stop(); Action expired = Expired; if (expired != null) expired(); }
-                        else Fail(failure);
+                        } else if (apiFailure != null && apiFailure.Code == "login_expired") { poll.Stop(); Action expired = Expired; if (expired != null) expired(); }
+                        else Fail(error);
                     });
                 }
             });

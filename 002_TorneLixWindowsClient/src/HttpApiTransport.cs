@@ -79,14 +79,14 @@ namespace TorneLix.WindowsClient {
                         if (bytes.Length > 65536) throw new ApiFailure("request_too_large", "Запрос слишком большой."); request.ContentType = input.ContentType; request.ContentLength = bytes.Length;
                         using (Stream body = request.GetRequestStream()) body.Write(bytes, 0, bytes.Length);
                     }
-                    HttpWebResponse typed;
-                    try { typed = (HttpWebResponse)request.GetResponse(); }
-                    catch (WebException failure) { typed = failure.Response as HttpWebResponse; if (typed == null) throw; }
-                    using (typed) {
+                    HttpWebResponse response;
+                    try { response = (HttpWebResponse)request.GetResponse(); }
+                    catch (WebException failure) { response = failure.Response as HttpWebResponse; if (response == null) throw; }
+                    using (response) {
                         // Unknown length (-1) passes here. The streamed check still keeps at most
                         // MaxBytes buffered.
-                        if (typed.ContentLength > input.MaxBytes) throw JsonData.Invalid();
-                        using (Stream stream = typed.GetResponseStream()) {
+                        if (response.ContentLength > input.MaxBytes) throw JsonData.Invalid();
+                        using (Stream stream = response.GetResponseStream()) {
                             using (var memory = new MemoryStream()) {
                                 byte[] chunk = new byte[8192]; int count;
                                 while ((count = stream.Read(chunk, 0, chunk.Length)) > 0) {
@@ -98,8 +98,8 @@ namespace TorneLix.WindowsClient {
                                 // rather than replaced.
                                 try { body = new UTF8Encoding(false, true).GetString(memory.ToArray()); }
                                 catch (DecoderFallbackException) { throw JsonData.Invalid(); }
-                                ClientPolicy.Observe((int)typed.StatusCode, body);
-                                return new ApiResponse { Status = (int)typed.StatusCode, Body = body, Location = typed.Headers["Location"] };
+                                ClientPolicy.Observe((int)response.StatusCode, body);
+                                return new ApiResponse { Status = (int)response.StatusCode, Body = body, Location = response.Headers["Location"] };
                             }
                         }
                     }
@@ -123,8 +123,7 @@ namespace TorneLix.WindowsClient {
         internal static void ValidateOrigin(string url) {
             Uri parsed;
             string expected = "https://service-host.example/";
-            bool invalid = url == null || !url.StartsWith(expected, StringComparison.Ordinal) || !Uri.TryCreate(url, UriKind.Absolute, out parsed) || parsed.Scheme != Uri.UriSchemeHttps || parsed.Host != "service-host.example" || parsed.Port != 443 || parsed.UserInfo.Length != 0 || parsed.Fragment.Length != 0 || url.IndexOf('\\') >= 0;
-            if (invalid) throw JsonData.Invalid();
+            if (url == null || !url.StartsWith(expected, StringComparison.Ordinal) || !Uri.TryCreate(url, UriKind.Absolute, out parsed) || parsed.Scheme != Uri.UriSchemeHttps || parsed.Host != "service-host.example" || parsed.Port != 443 || parsed.UserInfo.Length != 0 || parsed.Fragment.Length != 0 || url.IndexOf('\\') >= 0) throw JsonData.Invalid();
         }
     }
 }

@@ -55,10 +55,9 @@ namespace TorneLix.WindowsClient
         // Titles whose own traffic goes through a dedicated service on the site
         internal static string[] ExtraServices(string name)
         {
-            string n = name ?? "";
             // \bcod\b matches only the standalone word, case-insensitively; e.g. "Call of Duty:
             // Warzone" and "COD" map to g-cod, "Codex" does not.
-            if (Regex.IsMatch(n, @"call of duty|warzone|modern warfare|black ops|\bcod\b", RegexOptions.IgnoreCase))
+            if (Regex.IsMatch(name ?? "", @"call of duty|warzone|modern warfare|black ops|\bcod\b", RegexOptions.IgnoreCase))
                 return new[] { "g-cod" };
             return new string[0];
         }
