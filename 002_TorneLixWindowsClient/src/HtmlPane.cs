@@ -102,7 +102,7 @@ namespace TorneLix.WindowsClient {
                 if (message != null && message.ContainsKey("a") && (message["a"] as string) == "vp") {
                     // "vp" is consumed here and never reaches onMessage. A missing or
                     // unconvertible "w" is ignored.
-                    try { object w; if (message.TryGetValue("w", out w)) ShellHost.FixZoom(view, Convert.ToDouble(w, CultureInfo.InvariantCulture)); } catch (Exception) { }
+                    try { object w; if (message.TryGetValue("w", out w)) ShellHost.LogViewportOnce(view, Convert.ToDouble(w, CultureInfo.InvariantCulture)); } catch (Exception) { }
                     return;
                 }
                 if (message != null && onMessage != null) onMessage(message);

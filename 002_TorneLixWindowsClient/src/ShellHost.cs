@@ -61,7 +61,7 @@ namespace TorneLix.WindowsClient
 
         /// <summary>When the web engine last began loading. Every load phase is logged against
         /// this origin.</summary>
-        private DateTime navT = DateTime.UtcNow;
+        private DateTime navStartedAt = DateTime.UtcNow;
 
         /// <summary>When we last deliberately cancelled a gateway navigation (and opened it in
         /// the browser). NavigationCompleted then arrives with status OperationCanceled, which
@@ -109,7 +109,7 @@ namespace TorneLix.WindowsClient
             origin = "https://pay-portal.example";
             host = new Uri(origin).Host;
 
-            var env = new CoreWebView2CreationProperties
+            var creationProperties = new CoreWebView2CreationProperties
             {
                 UserDataFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TORNELIX", "webview2")
             };
@@ -118,8 +118,8 @@ namespace TorneLix.WindowsClient
             {
                 Dock = DockStyle.Fill,
                 BackColor = Theme.Bg,
-                DefaultBackgroundColor = Color.FromArgb(7, 11, 18),
-                CreationProperties = env
+                DefaultBackgroundColor = Theme.Bg,
+                CreationProperties = creationProperties
             };
 
             // Placed far off-screen on purpose: a real window rather than a 0x0 control, so the
@@ -128,10 +128,10 @@ namespace TorneLix.WindowsClient
             web = new WebView2
             {
                 Visible = true,
-                Bounds = new Rectangle(-6000, -6000, 640, 480),
+                Bounds = Parked,
                 BackColor = Theme.Bg,
-                DefaultBackgroundColor = Color.FromArgb(7, 11, 18),
-                CreationProperties = env
+                DefaultBackgroundColor = Theme.Bg,
+                CreationProperties = creationProperties
             };
 
             shell.CoreWebView2InitializationCompleted += (s, e) =>
@@ -206,7 +206,7 @@ namespace TorneLix.WindowsClient
                     try
                     {
                         object w;
-                        if (data.TryGetValue("w", out w) && FixZoom(shell, Convert.ToDouble(w, CultureInfo.InvariantCulture)))
+                        if (data.TryGetValue("w", out w) && LogViewportOnce(shell, Convert.ToDouble(w, CultureInfo.InvariantCulture)))
                         {
                             try { web.ZoomFactor = shell.ZoomFactor; } catch (Exception) { }
                         }
@@ -281,7 +281,7 @@ namespace TorneLix.WindowsClient
             core.NavigationStarting += (s, n) =>
             {
                 WLog("navStart " + n.Uri);
-                navT = DateTime.UtcNow;
+                navStartedAt = DateTime.UtcNow;
                 // Readiness flags are reset per navigation, so a "zready" from the previous
                 // document cannot reveal the new one.
                 awaitReady = false;
@@ -431,15 +431,15 @@ namespace TorneLix.WindowsClient
             try
             {
                 string css = Path.Combine(UiFolder, "web-theme.css");
-                string woff = Path.Combine(UiFolder, "fonts", "Manrope.ttf");
+                string fontPath = Path.Combine(UiFolder, "fonts", "Manrope.ttf");
                 if (File.Exists(css))
                 {
                     // The app's design tokens come first, then the page-specific rules.
                     string tokensPath = Path.Combine(UiFolder, "tokens.css");
                     // Tokens come first so the page rules that follow win at equal specificity.
                     string cssText = (File.Exists(tokensPath) ? File.ReadAllText(tokensPath, Encoding.UTF8) + "\n" : "") + File.ReadAllText(css, Encoding.UTF8);
-                    if (File.Exists(woff))
-                        cssText = cssText.Replace("{{MANROPE}}", "data:font/ttf;base64," + Convert.ToBase64String(File.ReadAllBytes(woff)));
+                    if (File.Exists(fontPath))
+                        cssText = cssText.Replace("{{MANROPE}}", "data:font/ttf;base64," + Convert.ToBase64String(File.ReadAllBytes(fontPath)));
                     // Adopted into the document without waiting for <head> or <html>: a legacy
                     // page may never produce a <head>, and document-created may run before even
                     // <html> exists, so a fallback observer waits for the root element.
@@ -471,10 +471,9 @@ namespace TorneLix.WindowsClient
                         string html = await core.ExecuteScriptAsync("document.documentElement.outerHTML");
                         string css = await core.ExecuteScriptAsync("(function(){var o=[];for(var i=0;i<document.styleSheets.length;i++){try{var r=document.styleSheets[i].cssRules;for(var k=0;k<r.length;k++)o.push(r[k].cssText)}catch(e){o.push('/*blocked*/')}}return o.join('\\n')})()");
                         File.WriteAllText(dumpTo + ".html", html ?? "null");
-                        string m = dumpTo + ".m";
                         // Lists up to 20 visible controls narrower or shorter than 43.5 CSS px.
                         string ms = await core.ExecuteScriptAsync("(function(){var r=document.documentElement,v=[];document.querySelectorAll('button,a,input,[role=radio],[role=button]').forEach(function(e){var b=e.getBoundingClientRect();if(b.width>0&&b.height>0&&getComputedStyle(e).visibility!='hidden'&&(b.height<43.5||b.width<43.5))v.push((e.className||e.tagName)+':'+Math.round(b.width)+'x'+Math.round(b.height))});var p=document.querySelector('.pay-button'),pb=p?p.getBoundingClientRect():null;return JSON.stringify({sh:r.scrollHeight,ch:r.clientHeight,bsh:document.body.scrollHeight,iw:innerWidth,ih:innerHeight,payBottom:pb?Math.round(pb.bottom):null,small:v.slice(0,20)})})()");
-                        File.WriteAllText(m, ms ?? "null");
+                        File.WriteAllText(dumpTo + ".m", ms ?? "null");
                         string snap = await core.ExecuteScriptAsync("(function(){var b=document.body,r=document.documentElement,m=document.querySelector('main');var cs=function(e){if(!e)return null;var s=getComputedStyle(e);return [s.display,s.visibility,s.opacity,s.color,s.backgroundColor,e.getBoundingClientRect().height|0].join('/')};return JSON.stringify({w:innerWidth,h:innerHeight,txt:(b.innerText||'').length,body:cs(b),main:cs(m),theme:r.getAttribute('data-jalmelio-theme'),dt:r.getAttribute('data-theme'),url:location.href.slice(0,60),sheets:document.styleSheets.length})})()");
                         File.WriteAllText(dumpTo + ".state", snap ?? "null");
                         try
@@ -494,7 +493,7 @@ namespace TorneLix.WindowsClient
             {
                 WLog("navDone ok=" + n.IsSuccess + " status=" + n.WebErrorStatus + " url=" + core.Source);
                 // Load time is measured from the last NavigationStarting.
-                DiagLog("page " + (n.IsSuccess ? "loaded" : "FAILED " + n.WebErrorStatus.ToString()) + " in " + (int)(DateTime.UtcNow - navT).TotalMilliseconds + " ms: " + new Uri(core.Source).AbsolutePath);
+                DiagLog("page " + (n.IsSuccess ? "loaded" : "FAILED " + n.WebErrorStatus.ToString()) + " in " + (int)(DateTime.UtcNow - navStartedAt).TotalMilliseconds + " ms: " + new Uri(core.Source).AbsolutePath);
                 if (disposed) return;
                 // A navigation cancelled in favour of the browser is expected, not an error:
                 // do not show a failure page.
@@ -602,8 +601,7 @@ namespace TorneLix.WindowsClient
             // The call is then repeated on the UI thread with the same arguments.
             if (!themeTask.IsCompleted)
             {
-                string pp = path, ll = language;
-                themeTask.ContinueWith(_ => { try { shell.BeginInvoke(new Action(() => { if (!disposed) Navigate(pp, ll); })); } catch (Exception) { } });
+                themeTask.ContinueWith(_ => { try { shell.BeginInvoke(new Action(() => { if (!disposed) Navigate(path, language); })); } catch (Exception) { } });
                 return;
             }
             // A language change forces a reload of the same path. Otherwise the same path is not
@@ -630,8 +628,7 @@ namespace TorneLix.WindowsClient
             if (path.StartsWith("/payments/"))
             {
                 // Tell the embedded page that it is shown inside the app.
-                var rq = core.Environment.CreateWebResourceRequest(navUrl, "GET", null, "X-Jalmelio-Tariff-App: 1");
-                core.NavigateWithWebResourceRequest(rq);
+                core.NavigateWithWebResourceRequest(core.Environment.CreateWebResourceRequest(navUrl, "GET", null, "X-Jalmelio-Tariff-App: 1"));
             }
             else
             {
@@ -759,7 +756,7 @@ namespace TorneLix.WindowsClient
 
         /// <summary>Logs the reported viewport once. The zoom is left unchanged, so this
         /// always returns false.</summary>
-        internal static bool FixZoom(WebView2 v, double cssWidth)
+        internal static bool LogViewportOnce(WebView2 v, double cssWidth)
         {
             try
             {
