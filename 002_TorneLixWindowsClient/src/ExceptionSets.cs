@@ -1040,17 +1040,17 @@ namespace TorneLix.WindowsClient {
         /// </summary>
         internal static List<string> GamesDomains() {
             Dictionary<string, bool> c = Choices();
-            Dictionary<string, bool> off = GameChoices();
+            Dictionary<string, bool> gameChoices = GameChoices();
             IList<InstalledGame> inst = null;
             // A failed scan leaves inst as null, and ComputeGames then keeps every enabled game
             // service instead of failing.
             try { inst = InstalledGames.Scan(false); } catch { }
-            Group gg = FindGroup("games");
-            // gg can be passed for any id, because ComputeGames only asks about services from the
+            Group gamesGroup = FindGroup("games");
+            // gamesGroup can be passed for any id, because ComputeGames only asks about services from the
             // games group. A game with no line in the game file counts as on.
             return ComputeGames(
-                id => { Group _g; Service s = FindService(id, out _g); return s != null && On(gg, s, c); },
-                inst, id => { bool v; return off.TryGetValue(id, out v) ? v : true; });
+                id => { Group _g; Service s = FindService(id, out _g); return s != null && On(gamesGroup, s, c); },
+                inst, id => { bool v; return gameChoices.TryGetValue(id, out v) ? v : true; });
         }
 
         // личный список игр, файл exception-games.txt: id=0 — осознанное «нет»; нет строки — да

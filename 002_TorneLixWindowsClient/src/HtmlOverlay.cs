@@ -28,14 +28,14 @@ namespace TorneLix.WindowsClient {
                         // a blurred pane reads visibly behind the real window drawn
                         // over it for a moment, and the claim-time blur covers the
                         // transition from it instead.
-                        using (Bitmap blurred = new Bitmap(full, new Size(width, height)))
+                        using (Bitmap scaled = new Bitmap(full, new Size(width, height)))
                         using (MemoryStream buffer = new MemoryStream()) {
                             // A missing JPEG encoder throws here, and the catch turns it into
                             // null.
                             ImageCodecInfo codec = ImageCodecInfo.GetImageEncoders().First(c => c.MimeType == "image/jpeg");
                             EncoderParameters parameters = new EncoderParameters(1);
                             parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 55L);
-                            blurred.Save(buffer, codec, parameters);
+                            scaled.Save(buffer, codec, parameters);
                             return "data:image/jpeg;base64," + Convert.ToBase64String(buffer.ToArray());
                         }
                     }

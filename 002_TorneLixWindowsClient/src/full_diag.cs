@@ -239,8 +239,7 @@ namespace TorneLix.WindowsClient
             sb.AppendLine("Account: " + account + " · term: " + termText);
 
             S("Журнал приложения");
-            string web = Tail(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TORNELIX", "logs", "web.log"), 300);
-            sb.Append(web);
+            sb.Append(Tail(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TORNELIX", "logs", "web.log"), 300));
 
             S("Готово");
             // The whole text is masked again, including the header and lines written before the
