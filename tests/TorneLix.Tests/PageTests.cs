@@ -16,7 +16,7 @@ namespace TorneLix.Tests {
             return folder;
         }
 
-        private static string Source(string file) { return File.ReadAllText(Path.Combine(Repo(), "002_TorneLixWindowsClient", "src", file)); }
+        private static string Source(string file) { return File.ReadAllText(Path.Combine(Repo(), "WindowsClient", file)); }
 
         private static string Between(string text, string from, string to) { int start = text.IndexOf(from, StringComparison.Ordinal); return text.Substring(start, text.IndexOf(to, start, StringComparison.Ordinal) - start); }
 
