@@ -945,8 +945,10 @@ namespace TorneLix.WindowsClient
    silence.Reset();
    Render();
    // The reconnect goes through the non-automatic path, so it does not depend on
-   // autoLaunchPending.
-   ToggleConnect(false);
+   // autoLaunchPending. It goes on with the user's own connection, so a window locked in the tray
+   // asks for no PIN here: the lock is lifted for this call only.
+   bool wasUnlocked=unlocked;unlocked=true;
+   try{ToggleConnect(false);}finally{unlocked=wasUnlocked;}
    return true;
   }
 

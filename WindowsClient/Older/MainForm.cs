@@ -789,8 +789,11 @@ namespace TorneLix.WindowsClient {
             if (failed) EntryDoors.Doors.FailedCurrent(EntryDoors.NowMs);
             TraceStage(failed ? "door_restart" : "door_return_home");
             StopAndRelease(); online = false; silence.Reset(); Render();
-            // Reconnects without cancelling the autostart intent, unlike a button press.
-            ToggleConnect(false);
+            // Reconnects without cancelling the autostart intent, unlike a button press. It goes on
+            // with the user's own connection, so a window locked in the tray asks for no PIN here:
+            // the lock is lifted for this call only.
+            bool wasUnlocked = unlocked; unlocked = true;
+            try { ToggleConnect(false); } finally { unlocked = wasUnlocked; }
             return true;
         }
         /// <summary>

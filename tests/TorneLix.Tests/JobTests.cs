@@ -124,6 +124,11 @@ namespace TorneLix.Tests {
                 Assert.True(SmartWant.Seen());
                 app.Page("a", "diagSend");
                 app.Until(() => Stand.Received("reports").Count(r => (string)r["device_id"] == device) == reports + 1);
+                // A door restart while the window is locked in the tray reconnects without asking for the PIN.
+                new PinGate(TestHome.App).Set("1234");
+                App.On(() => { app.Form.Close(); typeof(MainForm).GetField("online", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(app.Form, true); return 0; });
+                app.Call("TryDoorRestart", true);
+                app.Until(() => Stand.Received("leases").Count(l => (string)l["device_id"] == device) == leases + 2 && !app.Field<bool>("connecting") && !app.Busy, 90000);
             }
         }
 
